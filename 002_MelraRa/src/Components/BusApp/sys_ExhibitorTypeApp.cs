@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using MelraRa.Components.Entity;
+using System.Data;
+using Maticsoft.DBUtility;
+
+namespace MelraRa.Components.BusApp
+{
+    public class sys_ExhibitorTypeApp
+    {
+        /// <summary>
+        /// Resolved once, on first use of the class. The database must sit in a SysData folder
+        /// beside the executable.
+        /// </summary>
+        public static string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.Windows.Forms.Application.StartupPath + "\\SysData\\system.mdb";
+
+        public sys_ExhibitorTypeApp()
+        { }
+               
+        /// <summary>
+        /// Returns null when the first column is DBNull. Otherwise a null ID becomes 0 and a null
+        /// TypeName becomes "".
+        /// </summary>
+        public static sys_ExhibitorTypeEnt DrToEnt(DataRow dr)
+        {
+            if (dr[0] != DBNull.Value)
+            {
+                sys_ExhibitorTypeEnt ent = new sys_ExhibitorTypeEnt();
+
+
+                ent.ID = dr["ID"] == DBNull.Value ? 0 : (int)dr["ID"];
+                ent.TypeName = dr["TypeName"] == DBNull.Value ? "" : dr["TypeName"].ToString();
+
+                return ent;
+            }
+            else
+            {
+                return null;
+            }
+
+        }
+
+
+        #region  获取liststring列表
+
+        public static List<sys_ExhibitorTypeEnt> GetEntList(string strWhere)
+        {
+            // The helper's connection string is static and shared, so it is set before every
+            // query.
+            DbHelperOleDb.connectionString = connectionString;
+            // strWhere is appended verbatim after "where", so it must be a complete, non-empty
+            // condition.
+            DataSet ds = DbHelperOleDb.Query("Select * from ExhibitorType where " + strWhere);
+            DataTable dt = ds.Tables[0];
+            List<sys_ExhibitorTypeEnt> entList = new List<sys_ExhibitorTypeEnt>();
+
+            int rowCount = dt.Rows.Count;
+            // No matching rows gives null, not an empty list, so callers must check for null.
+            if (rowCount > 0)
+            {
+                foreach (DataRow dr in dt.Rows)
+                {
+                    // DrToEnt can return null, so the list may hold null entries.
+                    entList.Add(DrToEnt(dr));
+                }
+
+                return entList;
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        #endregion
+
+
+        #region  获取ID对应的实体
+
+        public static sys_ExhibitorTypeEnt GetEntByID(string strID)
+        {
+            int id;
+            // Non-numeric or out-of-range text returns null without touching the database. Only
+            // the parsed int reaches the SQL.
+            if (!int.TryParse(strID, out id))
+            {
+                return null;
+            }
+            DbHelperOleDb.connectionString = connectionString;
+            DataSet ds = DbHelperOleDb.Query("Select * from ExhibitorType where ID=" + id);
+            if (ds != null)
+            {
+                DataTable dt = ds.Tables[0];
+                if (dt.Rows.Count > 0)
+                {
+                    // Only the first row is used if several share the ID.
+                    return DrToEnt(dt.Rows[0]);
+                }
+                else
+                {
+                    return null;
+                }
+            }
+            else
+            {
+                return null;
+            }
+
+        }
+
+        #endregion
+
+    }
+}
