@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using MelraRa.Components.BusApp;
 using Xunit;
@@ -15,6 +16,25 @@ namespace Tests
     public static class TestDb
     {
         public static string Bin = AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>
+        /// Two ways in which Mono reads a test domain's configuration (Tests.dll.config) unlike
+        /// .NET, both of which the program's own start (ValvoVel.exe.config) does not meet:
+        /// - its settings provider reads application settings from the starting program's .config
+        ///   (here the xunit runner's), so the SOAP client would keep its built-in URL: the section
+        ///   is read here and handed to the program's Settings, as .NET would have done;
+        /// - once System.Web.Services is in use, appSettings are read from System.Web.dll.config
+        ///   beside the tests instead, so IsExistsWebService would find no URL: Tests.csproj puts
+        ///   the same file there.
+        /// </summary>
+        static TestDb()
+        {
+            ClientSettingsSection section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/MelraRa.Properties.Settings");
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(WebService).Assembly
+                .GetType("MelraRa.Properties.Settings").GetProperty("Default").GetValue(null, null);
+            foreach (SettingElement setting in section.Settings)
+                settings[setting.Name] = setting.Value.ValueXml.InnerText;
+        }
 
         public static string Reset()
         {

@@ -46,6 +46,8 @@ namespace ValvoVel
             this.lblRecordCount = new System.Windows.Forms.ToolStripLabel();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.lblCurrentTime = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tsslblLanvibex = new System.Windows.Forms.ToolStripStatusLabel();
+            this.tsslblDalvovo = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.tsbUserList = new System.Windows.Forms.ToolStripButton();
             this.tstCardBuild = new System.Windows.Forms.ToolStripButton();
@@ -277,7 +279,9 @@ namespace ValvoVel
             this.toolStripStatusLabel2,
             this.lblRecordCount,
             this.toolStripStatusLabel1,
-            this.lblCurrentTime});
+            this.lblCurrentTime,
+            this.tsslblLanvibex,
+            this.tsslblDalvovo});
             this.statusStrip1.Location = new System.Drawing.Point(0, 446);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1013, 22);
@@ -317,6 +321,23 @@ namespace ValvoVel
             this.lblCurrentTime.Size = new System.Drawing.Size(56, 17);
             this.lblCurrentTime.Text = "当前时间";
             this.lblCurrentTime.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // tsslblLanvibex
+            // 
+            this.tsslblLanvibex.IsLink = true;
+            this.tsslblLanvibex.Margin = new System.Windows.Forms.Padding(20, 3, 0, 2);
+            this.tsslblLanvibex.Name = "tsslblLanvibex";
+            this.tsslblLanvibex.Size = new System.Drawing.Size(56, 17);
+            this.tsslblLanvibex.Text = "Lanvibex";
+            this.tsslblLanvibex.Click += new System.EventHandler(this.lanvibex_Click);
+            // 
+            // tsslblDalvovo
+            // 
+            this.tsslblDalvovo.IsLink = true;
+            this.tsslblDalvovo.Name = "tsslblDalvovo";
+            this.tsslblDalvovo.Size = new System.Drawing.Size(50, 17);
+            this.tsslblDalvovo.Text = "Dalvovo";
+            this.tsslblDalvovo.Click += new System.EventHandler(this.dalvovo_Click);
             // 
             // toolStrip1
             // 
@@ -678,6 +699,8 @@ namespace ValvoVel
         private System.Windows.Forms.LinkLabel lbURL;
         private System.Windows.Forms.Timer timerAutoReadCard;
         private System.Windows.Forms.ToolStripStatusLabel lblCurrentTime;
+        private System.Windows.Forms.ToolStripStatusLabel tsslblLanvibex;
+        private System.Windows.Forms.ToolStripStatusLabel tsslblDalvovo;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel2;
         private System.Windows.Forms.ToolStripLabel lblRecordCount;
         private System.Windows.Forms.ToolStripStatusLabel tsslblWeb;
