@@ -174,6 +174,14 @@ namespace ValvoVel
             thread.IsBackground = true;
             thread.Start();
         }
+        private void frmMain_Shown(object sender, EventArgs e)
+        {
+            // Under Mono the login link, the build-card label and the two boxes that lie over the
+            // toolbar end up stacked below it once the window shows; raising them keeps them seen.
+            foreach (Control c in new Control[] { pictureBoxLoginUser, LinkLblLoginUser, lblBuildTitle, btnFair, cbRead, cbAutoRefresh })
+                c.BringToFront();
+        }
+
         /// <summary>
         /// 显示用户信息
         /// </summary>
