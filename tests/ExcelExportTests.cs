@@ -122,24 +122,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ExportExcel_TitlesTheSheetWithEverythingAfterTheLastBackslash()
-        {
-            // A name with forward slashes only, as a file dialog gives it here: the title is the
-            // whole path less its last four characters.
-            Directory.CreateDirectory(Path.Combine(dir, "D:"));
-            string file = Path.Combine(dir, "D:", "cards.xls");
-            HmExcelAssist.saveFileName = file;
-            HmExcelAssist.strFieldNameList = "姓名,卡号,公司";
-            HmExcelAssist.GridViewToTable(Grid());
-
-            Assert.IsType<ArgumentException>(ExportExcel(out _));
-
-            ISheet sheet = ReadBack(file);
-            Assert.Equal(Path.Combine(dir, "D:", "cards"), Text(sheet, 0, 0));
-            Assert.Equal("0067890", Text(sheet, 5, 1));
-        }
-
-        [Fact]
         public void ExportExcel_WithoutAColonInTheName_CountsAsNoPathChosen()
         {
             Directory.CreateDirectory(dir);

@@ -1,6 +1,10 @@
 using System;
 using System.Configuration;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using MelraRa.Components.BusApp;
 using Xunit;
 
@@ -36,9 +40,12 @@ namespace Tests
                 settings[setting.Name] = setting.Value.ValueXml.InnerText;
         }
 
+        static string dir;
+
         public static string Reset()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "melrara-tests-" + Guid.NewGuid().ToString("N"));
+            if (dir != null) Directory.Delete(dir, true);
+            dir = Path.Combine(Path.GetTempPath(), "melrara-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string file = Path.Combine(dir, "CardList.mdb");
             File.Copy(Path.Combine(Bin, "SysData", "CardList.mdb"), file);
@@ -49,7 +56,48 @@ namespace Tests
             sys_AreaCodeApp.connectionString = sys_CompanyTypeApp.connectionString = system;
             sys_ExhibitorTypeApp.connectionString = sys_PersonTypeApp.connectionString = system;
             sys_VisitorPurposeApp.connectionString = system;
+            ValvoVel.frmMain.connectionString = ValvoVel.frmUserGroup.connectionString = cardList;
             return cardList;
+        }
+
+        /// <summary>
+        /// Runs action while a timer closes each message box that opens, on any thread, keeping its
+        /// text, and hands other new windows to other; then waits (10 s at most) for messages boxes.
+        /// </summary>
+        public static List<string> WhileOpening(Action action, int messages = 0, Action<Form> other = null)
+        {
+            Type box = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form[] open;
+                try { open = Application.OpenForms.Cast<Form>().ToArray(); }
+                catch (InvalidOperationException) { return; }
+                foreach (Form f in open.Where(seen.Add))
+                {
+                    if (f.GetType() != box)
+                        other?.Invoke(f);
+                    else
+                    {
+                        texts.Add((string)box.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.BeginInvoke(new Action(f.Close));
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+                for (DateTime end = DateTime.Now.AddSeconds(10); texts.Count < messages && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                    Application.DoEvents();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return texts;
         }
     }
 }

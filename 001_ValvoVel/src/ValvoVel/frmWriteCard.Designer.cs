@@ -690,6 +690,7 @@ public partial class frmWriteCard
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.AutoScroll = true;
         this.ClientSize = new System.Drawing.Size(880, 400);
         this.Controls.Add(this.lblCardIDTitle);
         this.Controls.Add(this.txtCardID);
