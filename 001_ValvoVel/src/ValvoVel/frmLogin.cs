@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MelraRa.Components;
 using MelraRa.Components.BusApp;
 using MelraRa.Components.Entity;
 
@@ -66,11 +65,9 @@ public partial class frmLogin : Form
 
         // The account is kept in Settings, the password DES-encrypted as SettingsApp reads it.
         SettingsEnt settings = SettingsApp.GetEnt() ?? new SettingsEnt();
-        DESEncryptor en = new DESEncryptor { EncryptKey = "DESKEY00", InputString = this.txtPassword.Text };
-        en.DesEncrypt();
         settings.MelraRaUserID = user.id;
         settings.LoginUserID = user.LoginUserID;
-        settings.LoginPassword = en.OutString;
+        settings.LoginPassword = SettingsApp.EncryptPassword(this.txtPassword.Text);
         SettingsApp.UpdateRecord(settings);
 
         this.DialogResult = DialogResult.OK;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MelraRa.Components;
 using MelraRa.Components.BusApp;
 using MelraRa.Components.Entity;
 
@@ -67,9 +66,7 @@ public partial class frmSetting : Form
 
         // GetEnt gives the password decrypted, so it is encrypted again before it is written back.
         SettingsEnt settings = SettingsApp.GetEnt() ?? new SettingsEnt { LoginUserID = "" };
-        DESEncryptor en = new DESEncryptor { EncryptKey = "DESKEY00", InputString = settings.LoginPassword ?? "" };
-        en.DesEncrypt();
-        settings.LoginPassword = en.OutString;
+        settings.LoginPassword = SettingsApp.EncryptPassword(settings.LoginPassword ?? "");
         settings.ExpoListID = expoListID;
         settings.CurrentExpoID = currentExpoID;
         SettingsApp.UpdateRecord(settings);

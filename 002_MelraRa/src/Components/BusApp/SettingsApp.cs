@@ -39,6 +39,20 @@ namespace MelraRa.Components.BusApp
         }
         #endregion
 
+        #region 加密密码
+        /// <summary>
+        /// The password as Settings stores it: DES-encrypted with the key DrToEnt decrypts with.
+        /// </summary>
+        public static string EncryptPassword(string LoginPassword)
+        {
+            DESEncryptor en = new DESEncryptor();
+            en.EncryptKey = "DESKEY00";
+            en.InputString = LoginPassword;
+            en.DesEncrypt();
+            return en.OutString;
+        }
+        #endregion
+
         #region 获取列表
         /// <summary>
         /// 获取实体列表
