@@ -49,6 +49,7 @@ namespace Tests
 
             card.UserName = "张三丰\0";
             card.Job = "经理";
+            DbHelperOleDb.connectionString = sys_AreaCodeApp.connectionString;
             Assert.True(UserListApp.UpdateRecord(card));
             card = UserListApp.GetEntByID(id.ToString());
             Assert.Equal("张三丰", card.UserName);
@@ -132,6 +133,7 @@ namespace Tests
             Assert.Equal("广东省-广州市-天河区", sys_AreaCodeApp.GetAreaName("440106"));
             Assert.Equal("北京市-东城区", sys_AreaCodeApp.GetAreaName("110101"));
             Assert.Equal("广东省-广州市-天河区-五山街道", sys_AreaCodeApp.GetAreaName("440106001"));
+            Assert.Equal("广东省-东莞市-东城街道", sys_AreaCodeApp.GetAreaName("441900003"));
             Assert.Null(sys_AreaCodeApp.GetAreaName("4401"));
             Assert.Equal("美国", sys_AreaCodeApp.GetAreaName("USA"));
             Assert.Equal("美国-纽约州", sys_AreaCodeApp.GetAreaName("USANYS"));

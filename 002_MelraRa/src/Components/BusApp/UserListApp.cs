@@ -272,6 +272,7 @@ namespace MelraRa.Components.BusApp
             _Card.IM2.Replace("'", "’").Replace("\0", ""),
             DateTime.Now.ToString("yyyy-MM-dd HH:mm")
             );
+            DbHelperOleDb.connectionString = connectionString;
             int n = DbHelperOleDb.ExecuteSql(strSql);
             return (n > 0);
         }

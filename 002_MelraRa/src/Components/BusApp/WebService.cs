@@ -66,6 +66,7 @@ namespace MelraRa.Components.BusApp
                     res.Close();
                     return true;
                 }
+                res.Close();
             }
             catch (System.Net.WebException)
             {

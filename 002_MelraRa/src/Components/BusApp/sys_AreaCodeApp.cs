@@ -115,7 +115,10 @@ namespace MelraRa.Components.BusApp
                     else if (AreaCode.Substring(4, 2) == "00")
                     {
                         Area1 = string.Format("{0}0000", AreaCode.Substring(0, 2));
-                        Area2 = AreaCode;
+                        Area2 = string.Format("{0}00", AreaCode.Substring(0, 4));
+                        // A longer code here is a town under a city that has no county level.
+                        if (AreaCode.Length > 6)
+                            Area3 = AreaCode;
                     }
                     else if (AreaCode.Length == 6)
                     {
