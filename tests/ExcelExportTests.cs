@@ -79,6 +79,14 @@ namespace Tests
             empty.Columns.Add("UserName", "姓名");
             HmExcelAssist.GridViewToTable(empty);
             Assert.Equal(0, HmExcelAssist.dtDataSource.Rows.Count);
+
+            // An empty cell and an editable grid's new-row placeholder give empty strings.
+            DataGridView editable = Grid();
+            editable.AllowUserToAddRows = true;
+            editable.Rows.Add("王五");
+            HmExcelAssist.GridViewToTable(editable);
+            Assert.Equal(new object[] { "王五", "'", "" }, HmExcelAssist.dtDataSource.Rows[2].ItemArray);
+            Assert.Equal(new object[] { "", "'", "" }, HmExcelAssist.dtDataSource.Rows[3].ItemArray);
         }
 
         [Fact]
@@ -117,8 +125,8 @@ namespace Tests
             Assert.Equal(CellType.String, sheet.GetRow(4).GetCell(1).CellType);
             Assert.Equal(5, sheet.LastRowNum);
 
-            // The borders come after SaveAs, so they are not in the file.
-            Assert.Equal(NPOI.SS.UserModel.BorderStyle.None, sheet.GetRow(4).GetCell(0).CellStyle.BorderBottom);
+            // The borders are set before SaveAs, so they are in the file.
+            Assert.Equal(NPOI.SS.UserModel.BorderStyle.Thin, sheet.GetRow(4).GetCell(0).CellStyle.BorderBottom);
         }
 
         [Fact]

@@ -104,6 +104,13 @@ public class WindowTests
         Assert.Equal(new[] { "标记成功！" }, TestDb.WhileOpening(() => Click(dialog, "btnSave"), 1));
         Assert.True(dialog.IsDisposed);
         Assert.Equal(Single("select id from CardGroup where GroupName='VIP客户'"), UserListApp.GetEntByID(id.ToString()).GroupID);
+
+        // A card whose group was deleted shows as ungrouped and is saved so.
+        id = frmUserList.EditID = AddCard("乙", 99);
+        dialog = Show(new frmUserGroup());
+        Assert.Equal("[未分组]", Find<ComboBox>(dialog, "cbGroup").Text);
+        Assert.Equal(new[] { "标记成功！" }, TestDb.WhileOpening(() => Click(dialog, "btnSave"), 1));
+        Assert.Equal(0, UserListApp.GetEntByID(id.ToString()).GroupID);
     }
 
     [Fact]

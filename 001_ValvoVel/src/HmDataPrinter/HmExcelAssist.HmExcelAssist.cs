@@ -49,9 +49,9 @@ public class HmExcelAssist
             for (int cellIndex = 0; cellIndex < dvSource.Columns.Count; cellIndex++)
             {
                 // Column 1 gets a leading apostrophe so Excel stores the cell as text instead of
-                // converting it to a number; a null cell value throws here.
-                newRow[cellIndex] = 1 == cellIndex ? "'" + dvSource.Rows[rowIndex].Cells[cellIndex].Value.ToString() :
-                    dvSource.Rows[rowIndex].Cells[cellIndex].Value.ToString();
+                // converting it to a number; an empty cell gives an empty string.
+                newRow[cellIndex] = 1 == cellIndex ? "'" + System.Convert.ToString(dvSource.Rows[rowIndex].Cells[cellIndex].Value) :
+                    System.Convert.ToString(dvSource.Rows[rowIndex].Cells[cellIndex].Value);
             }
 
             dtDataSource.Rows.Add(newRow);
@@ -111,8 +111,16 @@ public class HmExcelAssist
             return false; // 被点了取消
         }
 
-        // 创建Excel对象
-        Excel.Application excel = new Excel.ApplicationClass();
+        // 创建Excel对象; without Excel installed the constructor throws and excel stays null.
+        Excel.Application excel = null;
+        try
+        {
+            excel = new Excel.ApplicationClass();
+        }
+        catch (System.Runtime.InteropServices.COMException)
+        {
+        }
+
         object obj = System.Reflection.Missing.Value;
         if (excel == null)
         {
@@ -184,10 +192,6 @@ public class HmExcelAssist
                 System.Windows.Forms.Application.DoEvents();
             }
 
-            // The file is saved before the borders below are applied, and the workbook is closed
-            // without saving, so the borders do not reach the file.
-            worksheet.SaveAs(saveFileName, obj, obj, obj, obj, obj, obj, obj, obj);
-
             // 设置边框内线样式
             range = worksheet.get_Range(worksheet.Cells[4, 1], worksheet.Cells[dtDataSource.Rows.Count + 4, dtDataSource.Columns.Count]);
             range.BorderAround(Excel.XlLineStyle.xlContinuous, Excel.XlBorderWeight.xlThin, Excel.XlColorIndex.xlColorIndexAutomatic, null);
@@ -199,13 +203,17 @@ public class HmExcelAssist
                 range.Borders[Excel.XlBordersIndex.xlInsideVertical].ColorIndex = Excel.XlColorIndex.xlColorIndexAutomatic;
             }
 
+            // Saved once the borders are set; the workbook is then closed without saving again.
+            worksheet.SaveAs(saveFileName, obj, obj, obj, obj, obj, obj, obj, obj);
+
             workbook.Close(obj, obj, obj); // 关闭Excel  
             excel.Quit();
         }
         catch
         {
-            // Any COM or save error is reported only as false; the finally block still releases
-            // the COM objects, but Excel is not quit on this path.
+            // Any COM or save error is reported only as false; Excel is quit and the finally block
+            // still releases the COM objects.
+            excel.Quit();
             System.GC.Collect(); // 强制回收  
             return false;
         }

@@ -63,6 +63,8 @@ public partial class frmUserGroup : Form
             }
             else
             {
+                // A group that is no longer listed (it was deleted) leaves the card on "[未分组]".
+                this.cbGroup.SelectedIndex = 0;
                 for (int i = 0; i < this.cbGroup.Items.Count; i++)
                 {
                     var item = (frmUserList.ListItem)this.cbGroup.Items[i];
