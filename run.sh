@@ -3,7 +3,7 @@
 # under Mono (under xvfb-run where there is no display) and stops the stand-in when it ends.
 set -e
 cd "$(dirname "$0")"
-BIN=001_ValvoVel/src/ValvoVel/bin/Debug/net48
+BIN=ValvoVel/bin/Debug/net48
 [ -f $BIN/ValvoVel.exe ] && [ -f stubs/CardService/bin/Debug/net10.0/CardService.dll ] || dotnet build MelraRa.slnx
 source ./service.sh
 export MONO_IOMAP=all
