@@ -121,7 +121,7 @@ public class HmExcelAssist
         {
         }
 
-        object obj = System.Reflection.Missing.Value;
+        object missing = System.Reflection.Missing.Value;
         if (excel == null)
         {
             MessageBox.Show("无法创建Excel对象，可能您的机子未安装Excel");
@@ -154,7 +154,7 @@ public class HmExcelAssist
         {
             // 合并描述文字的单元格,并设置字体格式  
             Excel.Range range = worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[2, dtDataSource.Columns.Count]);
-            range.Merge(obj);
+            range.Merge(missing);
             range.Font.Bold = true;
             range.Font.Size = 16;
             range.HorizontalAlignment = Excel.XlHAlign.xlHAlignCenter;
@@ -204,9 +204,9 @@ public class HmExcelAssist
             }
 
             // Saved once the borders are set; the workbook is then closed without saving again.
-            worksheet.SaveAs(saveFileName, obj, obj, obj, obj, obj, obj, obj, obj);
+            worksheet.SaveAs(saveFileName, missing, missing, missing, missing, missing, missing, missing, missing);
 
-            workbook.Close(obj, obj, obj); // 关闭Excel  
+            workbook.Close(missing, missing, missing); // 关闭Excel  
             excel.Quit();
         }
         catch

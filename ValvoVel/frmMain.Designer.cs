@@ -422,7 +422,7 @@ namespace ValvoVel
             this.tsbECatalog.Text = "产品图库";
             this.tsbECatalog.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.tsbECatalog.ToolTipText = "产品图库";
-            this.tsbECatalog.Click += new System.EventHandler(this.tsbSetting_Click);
+            this.tsbECatalog.Click += new System.EventHandler(this.tsbECatalog_Click);
             // 
             // tsbExit
             // 
@@ -574,7 +574,7 @@ namespace ValvoVel
             this.btnSetExpo.TabIndex = 86;
             this.btnSetExpo.Text = "设置";
             this.btnSetExpo.UseVisualStyleBackColor = true;
-            this.btnSetExpo.Click += new System.EventHandler(this.LinkLblExpo_Click);
+            this.btnSetExpo.Click += new System.EventHandler(this.btnSetExpo_Click);
             // 
             // pictureBoxLoginUser
             // 

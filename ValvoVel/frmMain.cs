@@ -34,10 +34,10 @@ namespace ValvoVel
         /// </summary>
         private int ihdev ;
         private int state ;
-        private DateTime LasterReadCardTime = System.DateTime.Now;
+        private DateTime LastReadCardTime = System.DateTime.Now;
         private bool isComOpen = false;
         private UInt64 cardnumber = 0;
-        private UInt64 LasterReadCardNumber = 0;
+        private UInt64 LastReadCardNumber = 0;
 
 
 
@@ -139,15 +139,15 @@ namespace ValvoVel
         {
             //用户自定义数据
             string strUserDataDir = Application.StartupPath + "\\UserData\\";
-            string source = strUserDataDir +  "\\CardList.mdb";
-            string target = Application.StartupPath + "\\SysData\\CardList.mdb";
+            string target = strUserDataDir +  "\\CardList.mdb";
+            string source = Application.StartupPath + "\\SysData\\CardList.mdb";
             if (!System.IO.Directory.Exists(strUserDataDir))
             {
-                System.IO.DirectoryInfo diTargetDir = System.IO.Directory.CreateDirectory(strUserDataDir);
+                System.IO.Directory.CreateDirectory(strUserDataDir);
             }
-            if (!System.IO.File.Exists(source))
+            if (!System.IO.File.Exists(target))
             {
-                System.IO.File.Copy(target, source);
+                System.IO.File.Copy(source, target);
             }
             else
             {
@@ -347,10 +347,10 @@ namespace ValvoVel
                 // saved twice. For the first 15 seconds after it was saved the repeat is ignored
                 // silently. After that, each tick that still sees it beeps and shows the repeat
                 // notice, because the saved time is only updated by a new card.
-                if (cardnumber == LasterReadCardNumber)
+                if (cardnumber == LastReadCardNumber)
                 {
                     //避免重复采集
-                    TimeSpan ts1 = System.DateTime.Now.Subtract(LasterReadCardTime);
+                    TimeSpan ts1 = System.DateTime.Now.Subtract(LastReadCardTime);
                     if (ts1.TotalSeconds > 15)
                     {
                         state = umfDLL.fw_beep(ihdev, 100);
@@ -389,8 +389,8 @@ namespace ValvoVel
 
                     // The card counts as read before the insert is attempted. If the save fails,
                     // the same card is treated as a repeat and is not retried.
-                    LasterReadCardNumber = cardnumber;
-                    LasterReadCardTime = System.DateTime.Now;
+                    LastReadCardNumber = cardnumber;
+                    LastReadCardTime = System.DateTime.Now;
 
                     _Ent.S8Code = umfDLL.GetS8Code(ihdev);
                     // DbHelperOleDb holds one static connection string, so it is assigned before
@@ -419,9 +419,9 @@ namespace ValvoVel
                     //提示设置展会信息
                     if (IsSetExpo == false)
                     {
-                        frmSetting _frmSetiing = new frmSetting();
-                        _frmSetiing.Owner = this;
-                        if (_frmSetiing.ShowDialog() == DialogResult.OK)
+                        frmSetting _frmSetting = new frmSetting();
+                        _frmSetting.Owner = this;
+                        if (_frmSetting.ShowDialog() == DialogResult.OK)
                         {
                             ShowUserInfo();
                         }
@@ -480,15 +480,11 @@ namespace ValvoVel
 
         private bool IsHaveNewCard()
         {
-            bool restult = false;
-
             Maticsoft.DBUtility.DbHelperOleDb.connectionString = frmMain.connectionString;
             DataSet ds = Maticsoft.DBUtility.DbHelperOleDb.Query("select NewCardFlag from NewCardFlag");
             // This needs at least one row in NewCardFlag and a column that casts to bool. An empty
             // table makes Rows[0] throw.
-            restult = (bool)(ds.Tables[0].Rows[0]["NewCardFlag"]);
-
-            return restult;
+            return (bool)ds.Tables[0].Rows[0]["NewCardFlag"];
         }
 
         private void timerAutoReadCard_Tick(object sender, EventArgs e)
@@ -597,10 +593,10 @@ namespace ValvoVel
         }
 
         /// <summary>
-        /// This is wired to the product gallery button (tsbECatalog). The gallery opens only after
-        /// a successful login, and a cancelled login opens nothing.
+        /// The product gallery opens only after a successful login, and a cancelled login opens
+        /// nothing.
         /// </summary>
-        private void tsbSetting_Click(object sender, EventArgs e)
+        private void tsbECatalog_Click(object sender, EventArgs e)
         {
             if ((_frmECatalog == null) || (_frmECatalog.IsDisposed))
             {
@@ -638,9 +634,9 @@ namespace ValvoVel
 
         private void tsmi_账号设置_Click(object sender, EventArgs e)
         {
-            frmSetting _frmSetiing = new frmSetting();
-            _frmSetiing.Owner = this;
-            _frmSetiing.ShowDialog();
+            frmSetting _frmSetting = new frmSetting();
+            _frmSetting.Owner = this;
+            _frmSetting.ShowDialog();
             ShowUserInfo();
         }
 
@@ -803,7 +799,7 @@ namespace ValvoVel
             ShowForm_FairTong(0);
         }
 
-        private void LinkLblExpo_Click(object sender, EventArgs e)
+        private void btnSetExpo_Click(object sender, EventArgs e)
         {
             frmSetting _frmSetting = new frmSetting();
             _frmSetting.Owner = this;

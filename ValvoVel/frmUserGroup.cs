@@ -50,13 +50,13 @@ public partial class frmUserGroup : Form
         // The card id is taken from the static field on frmUserList, so that form must set it
         // before this dialog opens.
         this.EditID = frmUserList.EditID;
-        var enti = UserListApp.GetEntByID(this.EditID.ToString());
-        if (enti != null)
+        var ent = UserListApp.GetEntByID(this.EditID.ToString());
+        if (ent != null)
         {
-            this.lblUserName.Text = "姓名：" + enti.UserName;
-            this.lblCompanyName.Text = "公司：" + enti.CompanyName;
+            this.lblUserName.Text = "姓名：" + ent.UserName;
+            this.lblCompanyName.Text = "公司：" + ent.CompanyName;
             this.BindListBox();
-            if (enti.GroupID == 0)
+            if (ent.GroupID == 0)
             {
                 // Index 0 is always the "[未分组]" entry with id 0, which BindListBox adds first.
                 this.cbGroup.SelectedIndex = 0;
@@ -71,7 +71,7 @@ public partial class frmUserGroup : Form
                     // The "-" entry is the new-group placeholder and cannot be parsed as an int.
                     if (item.ID != "-")
                     {
-                        if (int.Parse(item.ID) == enti.GroupID)
+                        if (int.Parse(item.ID) == ent.GroupID)
                         {
                             this.cbGroup.SelectedIndex = i;
                             break;
@@ -154,10 +154,6 @@ public partial class frmUserGroup : Form
         }
         else
         {
-            // This form is created only to look up its cbGroup control; it is never shown, and cbg
-            // is not used afterwards.
-            frmUserList flist = new frmUserList();
-            ComboBox cbg = (ComboBox)flist.Controls["cbGroup"];
             int groupid = 0;
             if (listI.ID == "-")
             {

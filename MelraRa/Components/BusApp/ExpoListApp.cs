@@ -22,13 +22,13 @@ namespace MelraRa.Components.BusApp
         {
             if (dr[0] != DBNull.Value)
             {
-                ExpoListEnt entSendCard = new ExpoListEnt();
-                entSendCard.id = dr["id"] == DBNull.Value ? 0 : (int)dr["id"];
-                entSendCard.ExpoID = dr["ExpoID"] == DBNull.Value ? 0 : (int)dr["ExpoID"];
-                entSendCard.ExpoName = dr["ExpoName"] == DBNull.Value ? "" : dr["ExpoName"].ToString();
-                entSendCard.BeginDate = dr["BeginDate"] == DBNull.Value ? null : dr["BeginDate"];
-                entSendCard.EndDate = dr["EndDate"] == DBNull.Value ? null : dr["EndDate"];
-                return entSendCard;
+                ExpoListEnt ent = new ExpoListEnt();
+                ent.id = dr["id"] == DBNull.Value ? 0 : (int)dr["id"];
+                ent.ExpoID = dr["ExpoID"] == DBNull.Value ? 0 : (int)dr["ExpoID"];
+                ent.ExpoName = dr["ExpoName"] == DBNull.Value ? "" : dr["ExpoName"].ToString();
+                ent.BeginDate = dr["BeginDate"] == DBNull.Value ? null : dr["BeginDate"];
+                ent.EndDate = dr["EndDate"] == DBNull.Value ? null : dr["EndDate"];
+                return ent;
             }
             return null;
 

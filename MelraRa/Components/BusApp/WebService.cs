@@ -348,14 +348,13 @@ namespace MelraRa.Components.BusApp
             DataTable dt = ds.Tables[0];
             if (dt.Rows.Count <= 0) return;
 
-            int count = 0;
             //注意：如果本名片也是采集来的，则不要忽略
             foreach (DataRow dr in dt.Rows)
             {
                 bool b=WS.Card_CollectListAddRecord2(UKeyCode, dr["S8Code"].ToString(), dr["CardID"].ToString(), Convert.ToDateTime(dr["GetDate"].ToString()), dr["ClassName"].ToString(), dr["FlagContent"].ToString(), dr["Flag"] == System.DBNull.Value ? 0 : int.Parse(dr["Flag"].ToString()));
                 if (b)
                 {
-                    count = Maticsoft.DBUtility.DbHelperOleDb.ExecuteSql(string.Format("update UserList set UploadFlag=1 where id={0}", dr["id"]));
+                    Maticsoft.DBUtility.DbHelperOleDb.ExecuteSql(string.Format("update UserList set UploadFlag=1 where id={0}", dr["id"]));
                 }
             }
 
@@ -387,14 +386,13 @@ namespace MelraRa.Components.BusApp
             DataTable dt = ds.Tables[0];
             if (dt.Rows.Count <= 0) return;
 
-            int count = 0;
             //注意：如果本名片也是采集来的，则不要忽略
             foreach (DataRow dr in dt.Rows)
             {
                 bool b = WS.CardListToWeb(_ent.LoginUserID, "", dr["S8Code"].ToString(), dr["CardID"].ToString(), Convert.ToDateTime(dr["GetDate"].ToString()), dr["ClassName"].ToString(), dr["FlagContent"].ToString(), dr["Flag"] == System.DBNull.Value ? 0 : int.Parse(dr["Flag"].ToString()),_ent.CurrentExpoID);
                 if (b)
                 {
-                    count = Maticsoft.DBUtility.DbHelperOleDb.ExecuteSql(string.Format("update UserList set UploadFlag=1 where id={0}", dr["id"]));
+                    Maticsoft.DBUtility.DbHelperOleDb.ExecuteSql(string.Format("update UserList set UploadFlag=1 where id={0}", dr["id"]));
                 }
             }
 
@@ -424,14 +422,13 @@ namespace MelraRa.Components.BusApp
             DataTable dt = ds.Tables[0];
             if (dt.Rows.Count <= 0) return;
 
-            int count = 0;
             //注意：如果本名片也是采集来的，则不要忽略
             foreach (DataRow dr in dt.Rows)
             {
                 bool b = WS.CardListToWeb(LoginUserID, "", dr["S8Code"].ToString(), dr["CardID"].ToString(), Convert.ToDateTime(dr["GetDate"].ToString()), dr["ClassName"].ToString(), dr["FlagContent"].ToString(), dr["Flag"] == System.DBNull.Value ? 0 : int.Parse(dr["Flag"].ToString()), CurrentExpoID);
                 if (b)
                 {
-                    count = Maticsoft.DBUtility.DbHelperOleDb.ExecuteSql(string.Format("update UserList set UploadFlag=1 where id={0}", dr["id"]));
+                    Maticsoft.DBUtility.DbHelperOleDb.ExecuteSql(string.Format("update UserList set UploadFlag=1 where id={0}", dr["id"]));
                 }
             }
 

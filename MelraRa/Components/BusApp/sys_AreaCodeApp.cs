@@ -45,8 +45,8 @@ namespace MelraRa.Components.BusApp
         public static List<sys_AreaCodeEnt> GetEntList(string strWhere)
         {
             DbHelperOleDb.connectionString = connectionString;
-            DataSet BanZiScore = DbHelperOleDb.Query("Select * from sys_AreaCode where " + strWhere);
-            DataTable dt = BanZiScore.Tables[0];
+            DataSet ds = DbHelperOleDb.Query("Select * from sys_AreaCode where " + strWhere);
+            DataTable dt = ds.Tables[0];
             List<sys_AreaCodeEnt> list = new List<sys_AreaCodeEnt>();
             int k = dt.Rows.Count;
             if (k > 0)
@@ -82,7 +82,7 @@ namespace MelraRa.Components.BusApp
             if (AreaCode.Length > 0)
             {
                 ASCIIEncoding AsciiEncoding = new ASCIIEncoding();
-                int asciicode = (int)AsciiEncoding.GetBytes(AreaCode.Substring(0, 1))[0];
+                int asciicode = AsciiEncoding.GetBytes(AreaCode.Substring(0, 1))[0];
                 if (asciicode >= 48 && asciicode <= 57)
                     tmp = true;
             }
